@@ -192,8 +192,8 @@ namespace PhysicalResourceManager
         #region WSDL interface
 
         /// <summary>
-        /// Explicit implementation of the one-way contract operation: the caller gets no reply, so
-        /// the returned true is never seen by the broker. Exceptions are caught and written to the
+        /// Explicit implementation of the contract operation: the caller gets true back once the
+        /// event is handled. Exceptions are caught and written to the
         /// console, so one bad event does not fault the singleton service.
         /// </summary>
         bool EventSubscriber.notify(string topic, Part[] parts)
