@@ -193,8 +193,8 @@ namespace PhysicalResourceManager
 
         /// <summary>
         /// Explicit implementation of the contract operation: the caller gets true back once the
-        /// event is handled. Exceptions are caught and written to the
-        /// console, so one bad event does not fault the singleton service.
+        /// event is handled, or dropped. Exceptions are caught and written to the console, so one
+        /// bad event does not fault the singleton service.
         /// </summary>
         bool EventSubscriber.notify(string topic, Part[] parts)
         {
