@@ -111,6 +111,18 @@ namespace IoTTests
         }
 
         [Fact]
+        public void AGeneratedFileReplacesALongerOneLeftInTheProjectFolder()
+        {
+            Directory.CreateDirectory(m_project);
+            File.WriteAllText(Path.Combine(m_project, "app.manifest"), new string('x', 20000));
+
+            string errorMessage;
+            Assert.True(Generate(SampleDevice(), out errorMessage), errorMessage);
+
+            new XmlDocument().Load(Path.Combine(m_project, "app.manifest"));
+        }
+
+        [Fact]
         public void AMappedDllThatIsMissingFailsTheCopy()
         {
             File.Delete("LinkSmartDlls/PhysicalResourceManager.dll");

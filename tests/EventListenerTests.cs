@@ -1,3 +1,4 @@
+using System;
 using System.ServiceModel;
 using System.Web.Services.Protocols;
 using eventmanager.linksmart.eu;
@@ -10,7 +11,7 @@ namespace IoTTests
 {
     /// <summary>
     /// The listener and the network manager client against the stand-in servers of stubs/. Each
-    /// listener keeps its port (8123 + i) for the whole run, so each test takes its own i.
+    /// listener keeps its port (8123 + i) until it stops, so each test takes its own i.
     /// </summary>
     public class EventListenerTests
     {
@@ -73,6 +74,16 @@ namespace IoTTests
             listener.Init(3, "UnconnectedListener");
 
             Assert.Equal(0, listener.UnSubscribe("temperature"));
+            listener.Stop();
+        }
+
+        [Fact]
+        public void InitFailsWhenTheListenerCannotOpenItsPort()
+        {
+            IoTEventListener listener = new IoTEventListener();
+            listener.Init(4, "TakenListener");
+
+            Assert.ThrowsAny<Exception>(() => new IoTEventListener().Init(4, "TakenListener"));
             listener.Stop();
         }
 

@@ -204,11 +204,12 @@ namespace IoTCodeGenerator
                     CodeGenerator.Properties.Settings.Default.PathDelimiter + xsltName, sets,
                     new System.Xml.XmlUrlResolver());
 
-                FileStream outFile = new FileStream(codeFolder.FullName + CodeGenerator.Properties.Settings.Default.PathDelimiter + outFileName, FileMode.OpenOrCreate);
+                using (FileStream outFile = new FileStream(codeFolder.FullName + CodeGenerator.Properties.Settings.Default.PathDelimiter + outFileName, FileMode.Create))
+                {
+                    myXslTrans.Transform(DeviceXml, null, outFile);
 
-                myXslTrans.Transform(DeviceXml, null, outFile);
-
-                outFile.Close();
+                    outFile.Close();
+                }
 
                 return (true);
             }

@@ -23,6 +23,7 @@ namespace PhysicalResourceManager
         private NetworkManager.NetworkManagerApplicationService m_networkmanager = null;
         private EventManager.EventManagerImplementation m_eventmanagerlistener = null;
         private EventManager.EventManagerImplementation m_eventmanager = null;
+        private ServiceHost m_listenerhost = null;
         public PhysicalResourceManager m_resourceManager;
 
         public String address = "";
@@ -104,6 +105,8 @@ namespace PhysicalResourceManager
             // Only a listener that has an HID assigned removes it from the network manager.
             if (EventListenerHID != null) m_networkmanager.removeHID(EventListenerHID);
             else { }
+            // Frees the listener's port, so a later Init can listen on it again.
+            if (m_listenerhost != null) m_listenerhost.Close();
         }
 
         #endregion
@@ -141,8 +144,8 @@ namespace PhysicalResourceManager
             // Hosting this existing instance requires InstanceContextMode.Single on the class, so
             // every notification from every caller runs on this one object and its fields.
             ServiceHost listener_host = new ServiceHost(this, addresses);
-            // Failures while configuring or opening the host are only written to the console, so
-            // Init still returns and address stays set even if nothing is listening on it.
+            // Failures while configuring or opening the host are written to the console and
+            // thrown on to the caller of Init.
             try
             {
                 //publishing mex
@@ -179,10 +182,12 @@ namespace PhysicalResourceManager
                 //opening the host
                 listener_host.AddServiceEndpoint(typeof(EventSubscriber), binding, "");
                 listener_host.Open();
+                m_listenerhost = listener_host;
             }
             catch (Exception e)
             {
                 Console.WriteLine(e.Message);
+                throw;
             }
 
             m_eventmanagerlistener = new EventManager.EventManagerImplementation();
