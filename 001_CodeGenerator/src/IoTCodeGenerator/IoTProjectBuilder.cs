@@ -249,8 +249,7 @@ namespace IoTCodeGenerator
                         // are not fetched.
                         svcModelDoc.XmlResolver = null;
                         //assumes the model only has one root
-                        String idoc = svcStModel.InnerText;
-                        svcModelDoc.LoadXml(idoc);
+                        svcModelDoc.LoadXml(svcStModel.InnerText);
 
                         // create the new xml node under the service
                         XmlNode svcModelNode = deviceDoc.CreateElement("upnp:IoTStateVariableMetaData", "urn:schemas-upnp-org:device-1-0");
@@ -272,8 +271,7 @@ namespace IoTCodeGenerator
                         XmlDocument svcModelDoc = new XmlDocument();
                         svcModelDoc.XmlResolver = null;
                         //assumes the model only has one root
-                        String idoc = svcModel.InnerText;
-                        svcModelDoc.LoadXml(idoc);
+                        svcModelDoc.LoadXml(svcModel.InnerText);
 
                         // create the new xml node under the service
                         XmlNode svcModelNode = deviceDoc.CreateElement("upnp:IoTActionMetaData", "urn:schemas-upnp-org:device-1-0");
@@ -292,8 +290,7 @@ namespace IoTCodeGenerator
                         XmlDocument svcModelDoc = new XmlDocument();
                         svcModelDoc.XmlResolver = null;
                         //assumes the model only has one root
-                        String idoc = svcResModel.InnerText;
-                        svcModelDoc.LoadXml(idoc);
+                        svcModelDoc.LoadXml(svcResModel.InnerText);
 
                         // create the new xml node under the service
                         XmlNode svcModelNode = deviceDoc.CreateElement("upnp:IoTResourceMetaData", "urn:schemas-upnp-org:device-1-0");

@@ -38,7 +38,7 @@ namespace PhysicalResourceManager
         /// <summary>
         /// This method initializes the specific IoT application listener
         /// </summary>
-        public void Init(int i, string stringid)
+        public void Init(int portOffset, string stringid)
         {
             // setting up a physical network manager
             SetUpNetworkManager(Properties.Settings.Default.NetworkManagerEndpoint);
@@ -47,13 +47,11 @@ namespace PhysicalResourceManager
             // setting up the network manager
             m_networkmanager = new NetworkManager.NetworkManagerApplicationService();
             m_networkmanager.Url = Properties.Settings.Default.NetworkManagerEndpoint;
-            // The event manager client always points at a fixed local port, one below the 8123
+            // The event manager client always points at a fixed local port, one above the 8123
             // base used by the listener ports.
             m_eventmanager.Url = "http://127.0.0.1:8124/Service";
-            // setting up a network manager
-            m_networkmanager = new NetworkManager.NetworkManagerApplicationService();
             // setting up the local event manager
-            SetUpEventManager(i,stringid);
+            SetUpEventManager(portOffset,stringid);
         }
 
 
@@ -104,7 +102,6 @@ namespace PhysicalResourceManager
         {
             // Only a listener that has an HID assigned removes it from the network manager.
             if (EventListenerHID != null) m_networkmanager.removeHID(EventListenerHID);
-            else { }
             // Frees the listener's port, so a later Init can listen on it again.
             if (m_listenerhost != null) m_listenerhost.Close();
         }
@@ -127,13 +124,13 @@ namespace PhysicalResourceManager
         /// <summary>
         /// This method sets up the local event service.
         /// </summary>
-        /// <param name="i"></param>
+        /// <param name="portOffset"></param>
         /// <param name="stringid"></param>
-        private void SetUpEventManager(int i, string stringid)
+        private void SetUpEventManager(int portOffset, string stringid)
         {
             int port = 8123;
 
-            address = String.Format("http://{0}:{1}/{2}/Service", "127.0.0.1", (port + i).ToString(), stringid);
+            address = String.Format("http://{0}:{1}/{2}/Service", "127.0.0.1", port + portOffset, stringid);
 
 
 

@@ -25,12 +25,12 @@ namespace </xsl:text><xsl:value-of select="//ProjectName"/><xsl:text>
         private readonly IoTEventListener m_listener = new IoTEventListener();
 
         /// &lt;summary&gt;
-        /// Starts the listener on port 8123 + i.
+        /// Starts the listener on port 8123 + portOffset.
         /// &lt;/summary&gt;
-        public void Start(int i)
+        public void Start(int portOffset)
         {
             m_listener.SetResourceManager(new global::PhysicalResourceManager.PhysicalResourceManager());
-            m_listener.Init(i, "</xsl:text><xsl:value-of select="//ClassName"/><xsl:text>");
+            m_listener.Init(portOffset, "</xsl:text><xsl:value-of select="//ClassName"/><xsl:text>");
             foreach (string topic in Topics)
                 m_listener.Subscribe(topic, m_listener.priority);
         }
